@@ -13,7 +13,7 @@ class Program
         var snake = new Snake();
         foreach (var field in type.GetFields(all))
             field.SetValue(snake, Activator.CreateInstance(field.FieldType));
-        foreach (var panel in new[] { snake.Torch, snake.Sam, snake.SelfDoubt, snake.Treassure })
+        foreach (var panel in new[] { snake.Torch, snake.Sam, snake.SelfDoubt, snake.Treassure, snake.Insanity })
             panel.SetActive(false);
         type.GetMethod("Start", all).Invoke(snake, null);
         foreach (var name in args)

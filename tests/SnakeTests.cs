@@ -6,17 +6,17 @@ using Xunit;
 public class SnakeTests
 {
     [Theory]
-    [InlineData("Indiana_Jones", "Adventure: False", "Torch: True")]
-    [InlineData("Nathan_Drake", "Adventure: False", "Sam: True")]
-    [InlineData("Lara_Croft", "Adventure: False", "SelfDoubt: True")]
-    [InlineData("Edward_Kennway", "Adventure: False", "Treassure: True")]
-    [InlineData("Vaas_Montenegro", "Adventure: True", "Insanity: False")]
-    public void ButtonSwitchesPanels(string button, string adventure, string panel)
+    [InlineData("Indiana_Jones", "Torch: True")]
+    [InlineData("Nathan_Drake", "Sam: True")]
+    [InlineData("Lara_Croft", "SelfDoubt: True")]
+    [InlineData("Edward_Kennway", "Treassure: True")]
+    [InlineData("Vaas_Montenegro", "Insanity: True")]
+    public void ButtonSwitchesPanels(string button, string panel)
     {
         var output = new StringWriter();
         Console.SetOut(output);
         Program.Main(new[] { button });
-        Assert.Contains(adventure, output.ToString());
+        Assert.Contains("Adventure: False", output.ToString());
         Assert.Contains(panel, output.ToString());
     }
 }

@@ -56,6 +56,7 @@ public class Snake : MonoBehaviour
     }
     private void Did_I_ever_tell_you_the_Definition_of_Insanity()
     {
-        Insanity.SetActive(false);
+        Adventure.SetActive(false);
+        Insanity.SetActive(true);
     }
 }
