@@ -11,12 +11,12 @@ public class SnakeTests
     [InlineData("Lara_Croft", "SelfDoubt: True")]
     [InlineData("Edward_Kennway", "Treassure: True")]
     [InlineData("Vaas_Montenegro", "Insanity: True")]
-    public void ButtonSwitchesPanels(string button, string panel)
+    public void ButtonSwitchesPanels(string button, string expectedLine)
     {
         var output = new StringWriter();
         Console.SetOut(output);
         Program.Main(new[] { button });
         Assert.Contains("Adventure: False", output.ToString());
-        Assert.Contains(panel, output.ToString());
+        Assert.Contains(expectedLine, output.ToString());
     }
 }
